@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class PlateAddonItem : MonoBehaviour {
+	void Start () {
+	
+	}
+	
+	void Update () {
+	
+	}
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+using ViewSystem;
+
+public class PlateAddonsView : MoveableUIView {
+    protected override void OnPositionChanged(Vector3 newPosition) {
+        PanelRectTransform.localPosition = newPosition;
+    }
+}

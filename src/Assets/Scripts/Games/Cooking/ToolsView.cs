@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class ToolsView : MonoBehaviour {
+	void Start () {
+	
+	}
+	
+	void Update () {
+	
+	}
+}

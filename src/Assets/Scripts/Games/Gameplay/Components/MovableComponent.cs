@@ -1,0 +1,13 @@
+using Entitas;
+
+[Gameplay]
+public class TouchableComponent : IComponent {
+}
+
+[Gameplay]
+public class MoveableComponent : IComponent {
+}
+
+[Gameplay]
+public class SelectedComponent : IComponent {
+}

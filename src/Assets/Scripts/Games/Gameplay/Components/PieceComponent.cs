@@ -1,0 +1,5 @@
+using Entitas;
+
+[Gameplay]
+public class PieceComponent : IComponent {
+}

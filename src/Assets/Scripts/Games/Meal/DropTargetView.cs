@@ -1,0 +1,14 @@
+using TypeSafe;
+using UnityEngine;
+using DG.Tweening;
+
+public class DropTargetView : MonoBehaviour
+{
+    private void Start()
+    {
+    }
+
+    private void Update()
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using UnityEngine;
+using DG.Tweening;
+
+public class TargetPrize : MonoBehaviour
+{
+    private void Start()
+    {
+    }
+
+    private void Update()
+    {
+    }
+}

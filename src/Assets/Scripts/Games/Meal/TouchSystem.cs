@@ -1,0 +1,13 @@
+using TypeSafe;
+using UnityEngine;
+
+public class TouchSystem : MonoBehaviour
+{
+    private void Start()
+    {
+    }
+
+    private void Update()
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+
+public class BoilTrigger : MonoBehaviour {
+
+	public AnimatePan Pan;
+
+	// Use this for initialization
+	void Awake () {
+	 
+		GetComponentInParent<PlateItemToolView>().Coocking+=Use;
+	}
+	
+	public void Use(float ratio)
+	{
+		 
+		Pan.Boil(ratio);
+	}
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+using Entitas;
+
+[Gameplay]
+public class BoardComponent : IComponent {
+
+}

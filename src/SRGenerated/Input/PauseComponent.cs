@@ -1,0 +1,8 @@
+using Entitas;
+using Entitas.CodeGenerator;
+
+[Input]
+[SingleEntity]
+public class PauseComponent : IComponent
+{
+}

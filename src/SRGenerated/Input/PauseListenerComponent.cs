@@ -1,0 +1,7 @@
+using Entitas;
+
+[Input, Gameplay]
+public class PauseListenerComponent : IComponent
+{
+	public IPauseListener listener;
+}

@@ -1,0 +1,7 @@
+using Entitas;
+
+[Input, Gameplay]
+public class TickListenerComponent : IComponent
+{
+	public ITickListener listener;
+}

@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class ItemCookAudio : MonoBehaviour
+{
+    void Start()
+    {
+
+    }
+
+    void Update()
+    {
+
+    }
+}

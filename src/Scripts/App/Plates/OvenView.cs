@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class OvenView : MonoBehaviour
+{
+    void Start()
+    {
+
+    }
+
+    void Update()
+    {
+
+    }
+}

@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class PlateItemDecorateView : MonoBehaviour
+{
+    void Start()
+    {
+
+    }
+
+    void Update()
+    {
+
+    }
+}

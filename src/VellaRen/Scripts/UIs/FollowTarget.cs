@@ -1,0 +1,10 @@
+using UnityEngine;
+using DG.Tweening;
+
+public class FollowTarget : MonoBehaviour {
+	public Transform target;
+
+	public void Calculate() {
+		transform.position = target.position;
+	}
+}
