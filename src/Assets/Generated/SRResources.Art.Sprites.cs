@@ -535,9 +535,58 @@ public sealed partial class SRResources
                 public static global::TypeSafe.Resource<global::UnityEngine.AudioClip> _105 { get { return (global::TypeSafe.Resource<global::UnityEngine.AudioClip>)__ts_internal_resources[16]; } }
 
                 public static global::TypeSafe.Resource<global::UnityEngine.AudioClip> _1 { get { return (global::TypeSafe.Resource<global::UnityEngine.AudioClip>)__ts_internal_resources[17]; } }
+
+                public static global::TypeSafe.Resource<global::UnityEngine.AudioClip> _76 { get { return (global::TypeSafe.Resource<global::UnityEngine.AudioClip>)__ts_internal_resources[128]; } }
+
+                public static global::TypeSafe.Resource<global::UnityEngine.AudioClip> _113 { get { return (global::TypeSafe.Resource<global::UnityEngine.AudioClip>)__ts_internal_resources[63]; } }
+
+                public static global::TypeSafe.Resource<global::UnityEngine.AudioClip> _114 { get { return (global::TypeSafe.Resource<global::UnityEngine.AudioClip>)__ts_internal_resources[119]; } }
+
+                public static global::TypeSafe.Resource<global::UnityEngine.AudioClip> _115 { get { return (global::TypeSafe.Resource<global::UnityEngine.AudioClip>)__ts_internal_resources[47]; } }
+
+                public static global::TypeSafe.Resource<global::UnityEngine.AudioClip> _116 { get { return (global::TypeSafe.Resource<global::UnityEngine.AudioClip>)__ts_internal_resources[51]; } }
+
+                public static global::TypeSafe.Resource<global::UnityEngine.AudioClip> _117 { get { return (global::TypeSafe.Resource<global::UnityEngine.AudioClip>)__ts_internal_resources[35]; } }
+
+                public static global::TypeSafe.Resource<global::UnityEngine.AudioClip> _118 { get { return (global::TypeSafe.Resource<global::UnityEngine.AudioClip>)__ts_internal_resources[131]; } }
+
+                public static global::TypeSafe.Resource<global::UnityEngine.AudioClip> _120 { get { return (global::TypeSafe.Resource<global::UnityEngine.AudioClip>)__ts_internal_resources[69]; } }
+
+                public static global::TypeSafe.Resource<global::UnityEngine.AudioClip> _123 { get { return (global::TypeSafe.Resource<global::UnityEngine.AudioClip>)__ts_internal_resources[91]; } }
+
+                public static global::TypeSafe.Resource<global::UnityEngine.AudioClip> _124 { get { return (global::TypeSafe.Resource<global::UnityEngine.AudioClip>)__ts_internal_resources[121]; } }
+
+                public static global::TypeSafe.Resource<global::UnityEngine.AudioClip> _126 { get { return (global::TypeSafe.Resource<global::UnityEngine.AudioClip>)__ts_internal_resources[113]; } }
+
+                public static global::TypeSafe.Resource<global::UnityEngine.AudioClip> _127 { get { return (global::TypeSafe.Resource<global::UnityEngine.AudioClip>)__ts_internal_resources[67]; } }
                 #endregion Debug
 
                 private static global::System.Collections.Generic.IList<global::TypeSafe.IResource> __ts_internal_recursiveLookupCache;
+
+                /// <summary>
+                /// Array of all resources (by path) located at 'Resources/Sound/Voice'
+                /// </summary>
+                public static global::System.Collections.Generic.IList<global::TypeSafe.IResource> GetContents()
+                {
+                    return __ts_internal_resources;
+                }
+
+                /// <summary>
+                /// Array of all resources (by path) located at 'Resources/Sound/Voice' and every child directory
+                /// </summary>
+                public static global::System.Collections.Generic.IList<global::TypeSafe.IResource> GetContentsRecursive()
+                {
+                    if (__ts_internal_recursiveLookupCache != null)
+                    {
+                        return __ts_internal_recursiveLookupCache;
+                    }
+
+                    var concat = new System.Collections.Generic.List<global::TypeSafe.IResource>(
+                        (global::System.Collections.Generic.IEnumerable<global::TypeSafe.IResource>)GetContents());
+                    
+                    __ts_internal_recursiveLookupCache = concat;
+                    return __ts_internal_recursiveLookupCache;
+                }
 
                 // End of class: Voice
             }

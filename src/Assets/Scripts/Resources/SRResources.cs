@@ -536,6 +536,137 @@ public sealed partial class Prefabs {
 			{
 				return __ts_internal_resources;
 			}
+			
+			public  static IList<TypeSafe.IResource> GetContentsRecursive()
+			{
+				if (__ts_internal_recursiveLookupCache != null)
+				{
+					return __ts_internal_recursiveLookupCache;
+				}
+				
+				var result = new List<IResource>();
+				result.AddRange(GetContents());
+				
+				__ts_internal_recursiveLookupCache = result;
+				
+				return __ts_internal_recursiveLookupCache;
+			}
+        }
+		public sealed class Level_3 {
+			static Level_3()
+			{
+				__ts_internal_resources = new ReadOnlyCollection<IResource>(new IResource[] {
+					new PrefabResource("Level_3_1","Prefabs/Puzzle/Level_3/Level_3_1"), new PrefabResource("Level_3_2","Prefabs/Puzzle/Level_3/Level_3_2"), new PrefabResource("Level_3_3","Prefabs/Puzzle/Level_3/Level_3_3"), new PrefabResource("Level_3_4","Prefabs/Puzzle/Level_3/Level_3_4"), new PrefabResource("Level_3_5","Prefabs/Puzzle/Level_3/Level_3_5"), new PrefabResource("Level_3_6","Prefabs/Puzzle/Level_3/Level_3_6"), new PrefabResource("Level_3_7","Prefabs/Puzzle/Level_3/Level_3_7")
+				});
+			}
+			Level_3() {}
+			static IList<TypeSafe.IResource> __ts_internal_resources;
+			static IList<TypeSafe.IResource> __ts_internal_recursiveLookupCache;
+			
+			public static PrefabResource Level_3_1 { get { return (PrefabResource) __ts_internal_resources[0]; } }
+			public static PrefabResource Level_3_2 { get { return (PrefabResource) __ts_internal_resources[1]; } }
+			public static PrefabResource Level_3_3 { get { return (PrefabResource) __ts_internal_resources[2]; } }
+			public static PrefabResource Level_3_4 { get { return (PrefabResource) __ts_internal_resources[3]; } }
+			public static PrefabResource Level_3_5 { get { return (PrefabResource) __ts_internal_resources[4]; } }
+			public static PrefabResource Level_3_6 { get { return (PrefabResource) __ts_internal_resources[5]; } }
+			public static PrefabResource Level_3_7 { get { return (PrefabResource) __ts_internal_resources[6]; } }			
+			
+			public  static IList<TypeSafe.IResource> GetContents()
+			{
+				return __ts_internal_resources;
+			}
+			
+			public  static IList<TypeSafe.IResource> GetContentsRecursive()
+			{
+				if (__ts_internal_recursiveLookupCache != null)
+				{
+					return __ts_internal_recursiveLookupCache;
+				}
+				
+				var result = new List<IResource>();
+				result.AddRange(GetContents());
+				
+				__ts_internal_recursiveLookupCache = result;
+				
+				return __ts_internal_recursiveLookupCache;
+			}
+			
+			public  static List<Resource<TResource>> GetContents<TResource>() where TResource : Object
+			{
+				return TypeSafeUtil.GetResourcesOfType<TResource>(GetContents());
+			}
+			
+			public  static List<Resource<TResource>> GetContentsRecursive<TResource>() where TResource : Object
+			{
+				return TypeSafeUtil.GetResourcesOfType<TResource>(GetContentsRecursive());
+			}
+			
+			public  static void UnloadAll()
+			{
+				TypeSafeUtil.UnloadAll(GetContents());
+			}
+			void UnloadAllRecursive()
+			{
+				TypeSafeUtil.UnloadAll(GetContentsRecursive());
+			}
+        }
+		public sealed class Level_4 {
+			static Level_4()
+			{
+				__ts_internal_resources = new ReadOnlyCollection<IResource>(new IResource[] {
+					new PrefabResource("Level_4_1","Prefabs/Puzzle/Level_4/Level_4_1"), new PrefabResource("Level_4_2","Prefabs/Puzzle/Level_4/Level_4_2"), new PrefabResource("Level_4_3","Prefabs/Puzzle/Level_4/Level_4_3"), new PrefabResource("Level_4_4","Prefabs/Puzzle/Level_4/Level_4_4"), new PrefabResource("Level_4_5","Prefabs/Puzzle/Level_4/Level_4_5"), new PrefabResource("Level_4_6","Prefabs/Puzzle/Level_4/Level_4_6"), new PrefabResource("Level_4_7","Prefabs/Puzzle/Level_4/Level_4_7")
+				});
+			}
+			Level_4() {}
+			static IList<TypeSafe.IResource> __ts_internal_resources;
+			static IList<TypeSafe.IResource> __ts_internal_recursiveLookupCache;
+			
+			public static PrefabResource Level_4_1 { get { return (PrefabResource) __ts_internal_resources[0]; } }
+			public static PrefabResource Level_4_2 { get { return (PrefabResource) __ts_internal_resources[1]; } }
+			public static PrefabResource Level_4_3 { get { return (PrefabResource) __ts_internal_resources[2]; } }
+			public static PrefabResource Level_4_4 { get { return (PrefabResource) __ts_internal_resources[3]; } }
+			public static PrefabResource Level_4_5 { get { return (PrefabResource) __ts_internal_resources[4]; } }
+			public static PrefabResource Level_4_6 { get { return (PrefabResource) __ts_internal_resources[5]; } }
+			public static PrefabResource Level_4_7 { get { return (PrefabResource) __ts_internal_resources[6]; } }			
+			
+			public  static IList<TypeSafe.IResource> GetContents()
+			{
+				return __ts_internal_resources;
+			}
+			
+			public  static IList<TypeSafe.IResource> GetContentsRecursive()
+			{
+				if (__ts_internal_recursiveLookupCache != null)
+				{
+					return __ts_internal_recursiveLookupCache;
+				}
+				
+				var result = new List<IResource>();
+				result.AddRange(GetContents());
+				
+				__ts_internal_recursiveLookupCache = result;
+				
+				return __ts_internal_recursiveLookupCache;
+			}
+			
+			public  static List<Resource<TResource>> GetContents<TResource>() where TResource : Object
+			{
+				return TypeSafeUtil.GetResourcesOfType<TResource>(GetContents());
+			}
+			
+			public  static List<Resource<TResource>> GetContentsRecursive<TResource>() where TResource : Object
+			{
+				return TypeSafeUtil.GetResourcesOfType<TResource>(GetContentsRecursive());
+			}
+			
+			public  static void UnloadAll()
+			{
+				TypeSafeUtil.UnloadAll(GetContents());
+			}
+			void UnloadAllRecursive()
+			{
+				TypeSafeUtil.UnloadAll(GetContentsRecursive());
+			}
         }
 }}
 }

@@ -1,5 +1,4 @@
 using UnityEngine;
-using ViewSystem;
 
 public class PlateAddonsView : MoveableUIView {
     protected override void OnPositionChanged(Vector3 newPosition) {

@@ -4,7 +4,6 @@ using Entitas;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using ViewSystem;
 
 public class PlateView : MoveableUIView, ITransformView {
     public IPlateItemListener[] Items;

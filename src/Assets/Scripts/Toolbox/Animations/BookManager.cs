@@ -51,7 +51,7 @@ public class BookManager : MonoBehaviour {
 
 		_partsTweeners = new List<Tweener>();
         SRResources.Sound.SFX.Book.opening_book.Load();
-        SRResources.Sound.Music.Kinder_Yes_bg_loop2.Load();
+        SRResources.Sound.Music.Lanrezo_Yes_bg_loop2.Load();
     }
 
 
@@ -251,7 +251,7 @@ public class BookManager : MonoBehaviour {
 	public void OnCloseBook()
     {
         SoundManager.instance.PlaySingle(SRResources.Sound.SFX.Book.closing_book.Load());
-        SoundManager.instance.PlayMusic(SRResources.Sound.Music.Kinder_Yes_bg_loop1.Load());
+        SoundManager.instance.PlayMusic(SRResources.Sound.Music.Lanrezo_Yes_bg_loop1.Load());
 
         this.transform.DOLocalRotate(new Vector3(48.415f, 180, 0), 2.0f).Play();
         this.transform.DOLocalMove(new Vector3(999.9999f, 233, 2215), 2.0f).Play();
@@ -262,7 +262,7 @@ public class BookManager : MonoBehaviour {
     public void OnMenu()
     {
         SoundManager.instance.PlaySingle(SRResources.Sound.SFX.Book.opening_book.Load());
-        SoundManager.instance.PlayMusic(SRResources.Sound.Music.Kinder_Yes_bg_loop2.Load());
+        SoundManager.instance.PlayMusic(SRResources.Sound.Music.Lanrezo_Yes_bg_loop2.Load());
         this.transform.DOLocalRotate(new Vector3(90, 180, 0), 2.0f).Play();
         this.transform.DOLocalMove(new Vector3(0, 0, 2636f), 2.0f).Play();
         this.transform.DOScale(1800f, 2.0f).Play();
@@ -276,21 +276,21 @@ public class BookManager : MonoBehaviour {
             this.transform.DOLocalRotate(new Vector3(23.233f, 180, 0), 2.0f).Play();
             this.transform.DOLocalMove(new Vector3(0, 40, 2960f), 2.0f).Play();
             this.transform.DOScale(2300f, 2.0f).Play();
-            SoundManager.instance.PlayMusic(SRResources.Sound.Music.Kinder_Yes_bg_loop3.Load());
+            SoundManager.instance.PlayMusic(SRResources.Sound.Music.Lanrezo_Yes_bg_loop3.Load());
         }
         else
         {
             this.transform.DOLocalRotate(new Vector3(23.233f, 180, 0), 2.0f).Play();
             this.transform.DOLocalMove(new Vector3(0, -450 + (id == 12 ? 350 : 0), 2960f), 2.0f).Play();
             this.transform.DOScale(1800f, 2.0f).Play();
-            SoundManager.instance.PlayMusic(SRResources.Sound.Music.Kinder_Yes_bg_loop2.Load());
+            SoundManager.instance.PlayMusic(SRResources.Sound.Music.Lanrezo_Yes_bg_loop2.Load());
         }
     }
 
     public void OnCooking()
     {
         SoundManager.instance.PlaySingle(SRResources.Sound.SFX.Book.single_page_turn_op2.Load());
-        SoundManager.instance.PlayMusic(SRResources.Sound.Music.Kinder_Yes_bg_loop2.Load());
+        SoundManager.instance.PlayMusic(SRResources.Sound.Music.Lanrezo_Yes_bg_loop2.Load());
         this.transform.DOLocalRotate(new Vector3(90, 180, 0), 2.0f).Play();
         this.transform.DOLocalMove(new Vector3(0, -163, 2960f), 2.0f).Play();
         this.transform.DOScale(2600f, 2.0f).Play();

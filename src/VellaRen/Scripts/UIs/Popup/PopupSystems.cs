@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Entitas;
-using Entitas.Unity;
 using UnityEngine;
 
 public class PopupSystems : IReactiveSystem, ISetPool, IClearReactiveSystem, IEnsureComponents {

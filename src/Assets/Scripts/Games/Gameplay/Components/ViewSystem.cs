@@ -1,4 +1,3 @@
-using ViewSystem;
 using UnityEngine;
 using Entitas;
 

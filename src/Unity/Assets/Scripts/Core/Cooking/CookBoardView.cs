@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using Entitas.Unity.VisualDebugging;
 using System;
 
 public class CookBoardView : MonoBehaviour

@@ -1,0 +1,7 @@
+// placeholder until the job is written
+public static class BookJob
+{
+	public static void Play()
+	{
+	}
+}

@@ -1,0 +1,7 @@
+// placeholder until the job is written
+public static class PuzzleJob
+{
+	public static void Play()
+	{
+	}
+}

@@ -1,0 +1,4 @@
+public class GameplayAttribute : Entitas.CodeGenerator.PoolAttribute {
+    public GameplayAttribute() : base("Gameplay") {
+    }
+}

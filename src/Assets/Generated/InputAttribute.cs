@@ -1,0 +1,4 @@
+public class InputAttribute : Entitas.CodeGenerator.PoolAttribute {
+    public InputAttribute() : base("Input") {
+    }
+}

@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public interface IPuzzleEventListener {
+	void PuzzleMatched(Vector2 position);
+}

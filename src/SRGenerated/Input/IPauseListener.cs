@@ -1,0 +1,4 @@
+public interface IPauseListener
+{
+	void PauseStateChanged();
+}

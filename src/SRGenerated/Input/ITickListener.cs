@@ -1,0 +1,4 @@
+public interface ITickListener
+{
+	void TickChanged();
+}

@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class TalkingBoyView : MonoBehaviour
+{
+    public void PlayCookingIntro()
+    {
+        gameObject.SetActive(true);
+    }
+
+    public void Hide()
+    {
+        gameObject.SetActive(false);
+    }
+}

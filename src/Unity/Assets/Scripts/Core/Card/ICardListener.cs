@@ -1,0 +1,4 @@
+public interface ICardListener
+{
+    void Rotate(bool forward);
+}

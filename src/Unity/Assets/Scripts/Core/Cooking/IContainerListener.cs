@@ -1,0 +1,5 @@
+public interface IContainerListener
+{
+    void ShowOvenOnly();
+    void ItemInOven();
+}

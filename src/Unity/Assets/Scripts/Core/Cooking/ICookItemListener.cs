@@ -1,0 +1,7 @@
+public interface ICookItemListener
+{
+    void SetIdle();
+    void HideItem();
+    void PickItem();
+    void PutItem();
+}

@@ -1,0 +1,4 @@
+public interface IPopupTween {
+	void Show();
+	void Hide();
+}

@@ -1,0 +1,5 @@
+// Replacement for Entitas (IComponent), written from how this project calls it.
+namespace Entitas {
+	public interface IComponent {
+	}
+}

@@ -1,0 +1,33 @@
+// Stand-in for the Unity engine (UnityEngine): plain host for this project's scripts.
+using System;
+
+namespace UnityEngine
+{
+	public struct Vector3
+	{
+		public float x, y, z;
+
+		public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
+		public Vector3(float x, float y) { this.x = x; this.y = y; z = 0f; }
+
+		public static Vector3 zero => new Vector3(0f, 0f, 0f);
+		public static Vector3 one => new Vector3(1f, 1f, 1f);
+		public static Vector3 right => new Vector3(1f, 0f, 0f);
+		public static Vector3 forward => new Vector3(0f, 0f, 1f);
+
+		public float magnitude => MathF.Sqrt(x * x + y * y + z * z);
+
+		public static float Distance(Vector3 a, Vector3 b) => (a - b).magnitude;
+		public static Vector3 Lerp(Vector3 a, Vector3 b, float t) => a + (b - a) * Mathf.Clamp01(t);
+		public static Vector3 Scale(Vector3 a, Vector3 b) => new Vector3(a.x * b.x, a.y * b.y, a.z * b.z);
+		public static Vector3 Cross(Vector3 a, Vector3 b) => new Vector3(a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x);
+
+		public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
+		public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
+		public static Vector3 operator -(Vector3 a) => new Vector3(-a.x, -a.y, -a.z);
+		public static Vector3 operator *(Vector3 a, float d) => new Vector3(a.x * d, a.y * d, a.z * d);
+		public static Vector3 operator *(float d, Vector3 a) => new Vector3(a.x * d, a.y * d, a.z * d);
+
+		public override string ToString() => $"({x:F2}, {y:F2}, {z:F2})";
+	}
+}
