@@ -15,6 +15,7 @@ public static class Stage
 		Pools.gameplay.DestroyAllEntities();
 		Pools.input.DestroyAllEntities();
 		new GameObject("Main Camera").AddComponent<Camera>();
+		Canvas = null;
 		Canvas = Ui("Canvas", null, new Vector2(Screen.width / 2, Screen.height / 2), new Vector2(Screen.width, Screen.height));
 		Canvas.gameObject.AddComponent<Canvas>();
 		var manager = new GameObject("GameManager");
