@@ -67,8 +67,6 @@ namespace UnityEngine
 				Host.Refresh(this);
 			}
 		}
-
-		public bool isActiveAndEnabled => live;
 	}
 
 	// Messages (Awake, OnEnable, Start, Update, OnDisable, OnDestroy, OnPostRender) are found by name, as in Unity.
