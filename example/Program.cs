@@ -33,6 +33,7 @@ public static class Program
 			if (args.Length == 0 || args[0] == job.Key)
 			{
 				Console.WriteLine("=== " + job.Key);
+				UnityEngine.PlayerPrefs.DeleteAll();
 				job.Value();
 			}
 		return 0;

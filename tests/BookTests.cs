@@ -25,6 +25,11 @@ public class BookTests
 		Assert.Equal(12, book.CurrentPage);
 		Assert.Equal("Sound/Music/Lanrezo - Yes - bg loop3", Music());
 
+		book.GoToPage(14, null);
+		Host.Run(2.1f);
+		Press(KeyCode.A);
+		Assert.Equal(13, book.CurrentPage);
+
 		Press(KeyCode.S);
 		Assert.Equal(-1, book.CurrentPage);
 		Assert.Equal("Sound/Music/Lanrezo - Yes - bg loop1", Music());

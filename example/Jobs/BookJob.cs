@@ -5,7 +5,7 @@ using UnityEngine;
 // pages rotate on the pivot, followers follow, page parts fold up and down, sounds, music and camera moves per page.
 public static class BookJob
 {
-	const int Pages = 15;
+	const int Pages = 16;
 
 	// The book as the scene holds it: closed, its pages on the spine, each with folded parts on both sides.
 	public static BookManager Build()

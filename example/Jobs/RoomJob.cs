@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
@@ -11,11 +10,10 @@ public static class RoomJob
 {
 	// The scene: Room (RoomBoard) > Background, Foreground > Shelf, Table (DropTargetView), Boy, Girl (ChildManager >
 	// Hand (DropHandView), WearPoint), prizes, wearables, Train, Picture, Lamp > Light, Tunes; Room > Gifts
-	// (PrizeRoomManager) > gift buttons > Wrapping and gifts. `kept` sets back what the device kept from the last visit.
-	public static RoomBoard Build(List<Action> kept = null)
+	// (PrizeRoomManager) > gift buttons > Wrapping and gifts.
+	public static RoomBoard Build()
 	{
 		Stage.Build();
-		kept?.ForEach(k => k());
 		var room = Stage.Ui("Room", null, Vector2.zero, new Vector2(1920, 1080));
 		Stage.Ui<Image>("Background", room, Vector2.zero, new Vector2(1920, 1080));
 		var foreground = Stage.Ui("Foreground", room, Vector2.zero, new Vector2(1920, 1080));
@@ -83,33 +81,10 @@ public static class RoomJob
 		return Resources.Load<AudioClip>("Sound/Room/" + name);
 	}
 
-	// What the device keeps between visits: the PlayerPrefs keys that the room's prizes, wearables and gifts saved.
-	public static List<Action> Kept(RoomBoard room)
-	{
-		var keys = new List<string>();
-		foreach (var item in room.GetComponentsInChildren<MovingPrize>(true))
-			keys.AddRange(new[] { item.name + "posX", item.name + "posY", item.name + "posZ", item.name + "_parent" });
-		foreach (var wearable in room._wearable)
-			keys.AddRange(new[] { wearable.name + room._boy.name, wearable.name + room._girl.name });
-		foreach (var button in room.GetComponentsInChildren<GiftButton>(true))
-			keys.AddRange(button.Gifts.Select(gift => gift.name + "_unlocked"));
-		var kept = new List<Action>();
-		foreach (var key in keys)
-		{
-			float f = PlayerPrefs.GetFloat(key, float.NaN);
-			int i = PlayerPrefs.GetInt(key, int.MinValue);
-			if (!float.IsNaN(f))
-				kept.Add(() => PlayerPrefs.SetFloat(key, f));
-			if (i != int.MinValue)
-				kept.Add(() => PlayerPrefs.SetInt(key, i));
-		}
-		return kept;
-	}
-
 	// Leaves the room and comes back: the scene is loaded anew, with what the room saved.
 	public static RoomBoard Revisit(RoomBoard room)
 	{
-		var board = Build(Kept(room));
+		var board = Build();
 		Host.Frame();
 		return board;
 	}

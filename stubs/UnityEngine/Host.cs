@@ -62,7 +62,7 @@ namespace UnityEngine
 				Frame(deltaTime);
 		}
 
-		// Unloads the scene (OnDisable/OnDestroy on everything) and starts the engine state afresh.
+		// Unloads the scene (OnDisable/OnDestroy on everything) and starts the engine state afresh; PlayerPrefs stay, as on a device.
 		public static void Reset()
 		{
 			while (roots.Count > 0)
@@ -70,7 +70,6 @@ namespace UnityEngine
 			Time.now = 0;
 			Time.deltaTime = 0f;
 			Time.frameCount = 0;
-			PlayerPrefs.values.Clear();
 			Resources.assets.Clear();
 			Input.pressed.Clear();
 			Screen.SetResolution(1920, 1080, false);

@@ -57,7 +57,7 @@ namespace UnityEngine
 		public static void UnloadAsset(Object assetToUnload) { }
 	}
 
-	// In memory for the run; Host.Reset clears it.
+	// In memory for the run; it outlives a scene load, as on a device.
 	public static class PlayerPrefs
 	{
 		internal static readonly Dictionary<string, object> values = new Dictionary<string, object>();
@@ -69,6 +69,8 @@ namespace UnityEngine
 		public static float GetFloat(string key, float defaultValue = 0f) => values.TryGetValue(key, out var v) && v is float f ? f : defaultValue;
 
 		public static void SetFloat(string key, float value) { values[key] = value; }
+
+		public static void DeleteAll() { values.Clear(); }
 	}
 
 	public enum KeyCode { A = 97, D = 100, P = 112, S = 115, W = 119 }
