@@ -65,21 +65,36 @@ public class CookingTests
 		Assert.True(CookingJob.Plate.Data.isMoveable);
 	}
 
+	// The recipe done, the cake baked and taken out, the toppings dropped on it.
+	static void Decorated()
+	{
+		TrayInTheOven();
+		Host.Run(4f);
+		CookingJob.TakeTheCakeOut();
+		CookingJob.Decorate();
+		Assert.Equal(CookingJob.Toppings.Length, CookingJob.CakeTop.transform.childCount);
+	}
+
 	[Fact]
 	public void EatingTheDecoratedCakeCompletesTheLevel()
 	{
 		CookingJob.Build();
 		bool complete = false;
 		CookingJob.Board.Completed += () => complete = true;
-		TrayInTheOven();
-		Host.Run(4f);
-		CookingJob.TakeTheCakeOut();
-		CookingJob.Decorate();
-		Assert.Equal(CookingJob.Toppings.Length, CookingJob.CakeTop.transform.childCount);
+		Decorated();
 		Assert.False(complete);
 
 		CookingJob.Eat();
 		Assert.True(complete);
 		Assert.True(CookingJob.Eaten() >= CookingJob.Mask.CompleteRatio);
+	}
+
+	[Fact]
+	public void ToppingsDropOnACakeTopWithoutAContainerImage()
+	{
+		CookingJob.Build();
+		CookingJob.CakeTop.containerImage = null;
+		Decorated();
+		Assert.True(CookingJob.Container.EndButton.gameObject.activeSelf);
 	}
 }

@@ -23,6 +23,8 @@ public class TableTests
 			TableJob.Drop(game._pieces[i], TableJob.Seat(game, i));
 			Assert.Equal(1f, game._fillers[i].color.a);
 			Assert.False(game._pieces[i].enabled);
+			// A right drop stays on its seat: it is not flown back as a wrong one.
+			Assert.True(Vector3.Distance(TableJob.Seat(game, i).localPosition, game._pieces[i].transform.localPosition) < 0.01f);
 		}
 		Assert.True(complete);
 	}

@@ -32,7 +32,7 @@ public static class BookJob
 				{
 					var part = Child("Part " + p, parts);
 					part.localEulerAngles = new Vector3(-90, 0, 0);
-					part.gameObject.AddComponent<Collider>().enabled = false;
+					part.gameObject.AddComponent<BoxCollider>().enabled = false;
 				}
 			}
 			manager._pages.Add(page);

@@ -38,9 +38,9 @@ public static class LoaderJob
 	static Texture2D Texture(int size, int left, int opaque)
 	{
 		var texture = new Texture2D(size, size);
-		for (int y = 0; y < opaque; y++)
-			for (int x = left; x < left + opaque; x++)
-				texture.SetPixel(x, y, Color.white);
+		for (int y = 0; y < size; y++)
+			for (int x = 0; x < size; x++)
+				texture.SetPixel(x, y, y < opaque && x >= left && x < left + opaque ? Color.white : Color.clear);
 		texture.Apply();
 		return texture;
 	}

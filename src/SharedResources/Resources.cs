@@ -58,7 +58,7 @@ public sealed partial class SRResources{
 					/// <summary>
 					/// Unloads the the contents of this folder recursively
 					/// </summary>
-					void UnloadAllRecursive()
+					public static void UnloadAllRecursive()
 					{
 						TypeSafe.TypeSafeUtil.UnloadAll(GetContentsRecursive());
 					}
@@ -213,7 +213,7 @@ public sealed partial class SRResources{
 					/// <summary>
 					/// Unloads the the contents of this folder recursively
 					/// </summary>
-					void UnloadAllRecursive()
+					public static void UnloadAllRecursive()
 					{
 						TypeSafe.TypeSafeUtil.UnloadAll(GetContentsRecursive());
 					}

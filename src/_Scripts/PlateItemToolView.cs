@@ -197,7 +197,7 @@ public class PlateItemToolView : PlateItemView
 			}
 			if (component is Position2DComponent && ManualEnd && UseBackTransfer)
 			{
-				Position2DComponent position2DComponent = component as Position2DComponent;
+				Position2DComponent position2DComponent = newComponent as Position2DComponent;
 				if (entity.isItemUsed && Vector2.Distance(position2DComponent.Value, new Vector2(-530f, -33f)) < 80f)
 				{
 					_sprite.SetParent(base.transform);

@@ -43,6 +43,9 @@ public class DecorationEndAudio : MonoBehaviour
 
     private void OnNextVoice()
     {
+        if (_voiceIndex >= ClickVoice.Length)
+            return;
+
         AudioClip nextClip = ClickVoice[_voiceIndex];
 
         SoundManager.instance.PlayVoice(nextClip, 0f, false);

@@ -32,7 +32,8 @@ public class DropPanel : MonoBehaviour, IDropHandler, IPointerEnterHandler, IPoi
 	}
 
     public void OnDrop(PointerEventData data) {
-		containerImage.color = normalColor;
+		if (containerImage != null)
+			containerImage.color = normalColor;
 
 		if (data.pointerDrag != null && data.pointerDrag.GetComponent<DragableUI>() != null) {
 			GameObject icon = data.pointerDrag.GetComponent<DragableUI>().GetDraggedObject(data);

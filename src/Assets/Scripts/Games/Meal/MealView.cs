@@ -106,6 +106,8 @@ public class TablePieceView : PieceView
     public override void OnPointerUp(PointerEventData eventData)
     {
         base.OnPointerUp(eventData);
+        if (_data.hasPosition2D && Vector2.Distance(_data.targetPosition2D.Value, _data.position2D.Value) < _data.snapDistance.Value)
+            return;
         SoundManager.instance.PlaySingle(SRResources.Sound.Yes_Holidays.dinner_table.wrong_answer.Load());
         _pickTweener = transform.DOLocalMove(_pickPosition.Value, 0.5f, false).SetDelay(0.2f).Play().OnStart(()=>
         {

@@ -22,6 +22,8 @@ public class TunesAnimation : MonoBehaviour {
 
         _tunesColorTweener.Restart(true);
         _tunesColorTweener.Play();
+
+        Invoke("Stop", time);
     }
 
     public void Stop()

@@ -64,7 +64,7 @@ public class CookItemUseSystem : IMultiReactiveSystem, IEnsureComponents, ISetPo
                         entity.ReplaceUseTime(entity.useTime.Ticks + 1);
                     }
                     
-                    if(entity.useTime.Ticks >= UseTime)
+                    if(entity.hasUseTime && entity.useTime.Ticks >= UseTime)
                     {
                         entity.IsItemUsed(true);
                         _pool.plateEntity.IsItemUsed(true);

@@ -37,10 +37,10 @@ public class InteractiveObjectView : MonoBehaviour
 
 	private void OnMouseDown()
 	{
-		if (!EventSystem.current.IsPointerOverGameObject(-1) &&
-		    EventSystem.current.IsPointerOverGameObject(0) &&
-		    EventSystem.current.IsPointerOverGameObject(1) &&
-		    EventSystem.current.IsPointerOverGameObject(2))
+		if (!(EventSystem.current.IsPointerOverGameObject(-1) ||
+		    EventSystem.current.IsPointerOverGameObject(0) ||
+		    EventSystem.current.IsPointerOverGameObject(1) ||
+		    EventSystem.current.IsPointerOverGameObject(2)))
 		{
 			OnClick();
 		}

@@ -84,4 +84,10 @@ public class PopupPanelView : MonoBehaviour, IPopupTween {
 	public void Toggle() {
 		_data.IsVisible(!_data.isVisible);
 	}
+
+	void OnDestroy() {
+		if (_tweener != null) {
+			_tweener.Kill();
+		}
+	}
 }

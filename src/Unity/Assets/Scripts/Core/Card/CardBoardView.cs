@@ -31,7 +31,7 @@ public class CardBoardView : MonoBehaviour
         }
         for (int i = 0; i < _cards.Length; i++)
         {
-            int index = UnityEngine.Random.Range(0, indexes.Count - 1);
+            int index = UnityEngine.Random.Range(0, indexes.Count);
             int value = indexes [index];
             indexes.RemoveAt(index);
             _cards [i].transform.SetSiblingIndex(value);

@@ -36,7 +36,7 @@ public class MatchCardSystem : ISetPool, IExecuteSystem, IEnsureComponents
             _ticksLeft--;
             if (_ticksLeft == 0)
             {
-                bool match = _selectedCards[0].groupID.ID == _selectedCards[1].groupID.ID;
+                bool match = _selectedCards.Count == 2 && _selectedCards[0].groupID.ID == _selectedCards[1].groupID.ID;
 
                 for (int i = 0; i < _selectedCards.Count; ++i)
                 {

@@ -75,6 +75,11 @@ public class CardView : MonoBehaviour, ICardListener, IPointerDownHandler, IPoin
         Pools.gameplay.DestroyEntity(_data);
     }
 
+    private void OnDestroy()
+    {
+        _rotationTween.Kill();
+    }
+
     public void Rotate(bool forward)
     {
         _rotationTween.ChangeEndValue(forward ? 180f : 0f, true);

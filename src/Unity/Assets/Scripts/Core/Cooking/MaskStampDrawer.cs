@@ -31,6 +31,7 @@ public class MaskStampDrawer : MonoBehaviour, IPointerDownHandler, IDragHandler
 	{
 		_active = false;
 		GetComponent<RawImage>().texture = null;
+		Destroy(_mask);
 	}
 
 	public void OnPointerDown(PointerEventData eventData)

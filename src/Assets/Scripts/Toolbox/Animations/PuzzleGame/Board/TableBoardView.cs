@@ -28,13 +28,13 @@ public class TableBoardView : BoardView {
 			_targetsPositionsHorizontal[i] = _pieces[i].transform.parent.localPosition.x;
 		}
 
-        SoundManager.instance.PlaySingle(SRResources.Sound.Yes_Holidays.dinner_table.character_fly_in_1.Load());
-        SoundManager.instance.PlaySingle(SRResources.Sound.Yes_Holidays.dinner_table.character_fly_in_2.Load());
-        SoundManager.instance.PlaySingle(SRResources.Sound.Yes_Holidays.dinner_table.character_fly_in_3.Load());
-        SoundManager.instance.PlaySingle(SRResources.Sound.Yes_Holidays.dinner_table.character_fly_in_4.Load());
-        SoundManager.instance.PlaySingle(SRResources.Sound.Yes_Holidays.dinner_table.character_fly_in_5.Load());
-        SoundManager.instance.PlaySingle(SRResources.Sound.Yes_Holidays.dinner_table.character_fly_in_6.Load());
-        SoundManager.instance.PlaySingle(SRResources.Sound.Yes_Holidays.dinner_table.character_fly_in_7.Load());
+        SRResources.Sound.Yes_Holidays.dinner_table.character_fly_in_1.Load();
+        SRResources.Sound.Yes_Holidays.dinner_table.character_fly_in_2.Load();
+        SRResources.Sound.Yes_Holidays.dinner_table.character_fly_in_3.Load();
+        SRResources.Sound.Yes_Holidays.dinner_table.character_fly_in_4.Load();
+        SRResources.Sound.Yes_Holidays.dinner_table.character_fly_in_5.Load();
+        SRResources.Sound.Yes_Holidays.dinner_table.character_fly_in_6.Load();
+        SRResources.Sound.Yes_Holidays.dinner_table.character_fly_in_7.Load();
     }
 
 	Transform[] _piecesSubstitues;
