@@ -60,10 +60,10 @@ public class PlateItemOvenView : PlateItemView
             {
                 CookTimeComponent cookCom = newComponent as CookTimeComponent;
 
-                color.a = (float)cookCom.Ticks / (float)240;
+                color.a = cookCom.Ticks / 240f;
                 imgae.color = color;
 
-                Coocking(((float)cookCom.Ticks / (float)240));
+                Coocking(cookCom.Ticks / 240f);
             }
 
             if (newComponent is Position2DComponent)
@@ -72,7 +72,7 @@ public class PlateItemOvenView : PlateItemView
                 {
                     if (Vector3.Distance(_prevAnimationPosition, entity.position2D.Value) > 2)
                     {
-                        _prevAnimationPosition = (Vector3)entity.position2D.Value;
+                        _prevAnimationPosition = entity.position2D.Value;
 
                         if(_spriteId > -1)
                         {
@@ -91,7 +91,7 @@ public class PlateItemOvenView : PlateItemView
                 {
                     if (Vector3.Distance(_prevAnimationPosition, entity.position2D.Value) > 2)
                     {
-                        _prevAnimationPosition = (Vector3)entity.position2D.Value;
+                        _prevAnimationPosition = entity.position2D.Value;
 
                         if(_spriteId > -1)
                         {

@@ -135,58 +135,58 @@ public class PlateItemToolView : PlateItemView
 				{
 					_sprite.localScale = Vector3.one;
 					Color color = _sprite.GetComponent<Image>().color;
-					color.a = (float)cookTimeComponent.Ticks / 320f;
-					Coocking((float)cookTimeComponent.Ticks / 320f);
+					color.a = cookTimeComponent.Ticks / 320f;
+					Coocking(cookTimeComponent.Ticks / 320f);
 					_sprite.GetComponent<Image>().color = color;
 				}
 				else if (UseSpriteAnimation)
 				{
-					int num = AnimationSprites.Length;
-					float num2 = (float)num * cookTimeComponent.Ticks / 320f;
+					int spriteCount = AnimationSprites.Length;
+					float spriteProgress = (float)spriteCount * cookTimeComponent.Ticks / 320f;
 					_sprite.localScale = Vector3.one;
-					for (int k = 0; k < num; k++)
+					for (int k = 0; k < spriteCount; k++)
 					{
-						if (num2 < (float)k)
+						if (spriteProgress < k)
 						{
 							break;
 						}
-						UpdateAlpha(AnimationSprites[k], num2 - (float)k);
+						UpdateAlpha(AnimationSprites[k], spriteProgress - k);
 					}
-					Coocking((float)cookTimeComponent.Ticks / 320f);
+					Coocking(cookTimeComponent.Ticks / 320f);
 				}
 				else if (UseScale)
 				{
-					float num3 = (float)cookTimeComponent.Ticks / 320f;
-					_sprite.localScale = Vector3.Lerp(Vector3.zero, _originalScale, num3);
-					Coocking(num3);
+					float ratio = cookTimeComponent.Ticks / 320f;
+					_sprite.localScale = Vector3.Lerp(Vector3.zero, _originalScale, ratio);
+					Coocking(ratio);
 				}
 				else
 				{
-					float obj = (float)cookTimeComponent.Ticks / 320f;
-					Coocking(obj);
+					float ratio = cookTimeComponent.Ticks / 320f;
+					Coocking(ratio);
 					_sprite.localScale = _originalScale;
-					_sprite.localRotation = Quaternion.Euler(0f, 0f, -800f * ((float)cookTimeComponent.Ticks / 320f));
+					_sprite.localRotation = Quaternion.Euler(0f, 0f, -800f * (cookTimeComponent.Ticks / 320f));
 					if (_tableState != null)
 					{
-						_tableState.localScale = (1f - (float)cookTimeComponent.Ticks / 320f) * Vector3.one;
-						_tableState.localRotation = Quaternion.Euler(0f, 0f, -800f * ((float)cookTimeComponent.Ticks / 320f));
+						_tableState.localScale = (1f - cookTimeComponent.Ticks / 320f) * Vector3.one;
+						_tableState.localRotation = Quaternion.Euler(0f, 0f, -800f * (cookTimeComponent.Ticks / 320f));
 						for (int l = 0; l < _tableState.childCount; l++)
 						{
-							Image image2 = _tableState.GetChild(l).GetComponent<Image>();
-							UpdateAlpha(image2, 1f - (float)cookTimeComponent.Ticks / 320f);
+							Image tableImage = _tableState.GetChild(l).GetComponent<Image>();
+							UpdateAlpha(tableImage, 1f - cookTimeComponent.Ticks / 320f);
 						}
 					}
 					if (cookTimeComponent.Ticks > 40)
 					{
-						float num4 = ((float)cookTimeComponent.Ticks - 40f) / 280f;
-						UpdateAlpha(_sprite.GetComponent<Image>(), ((float)cookTimeComponent.Ticks - 40f) / 80f);
-						UpdateAlpha(_spriteBackground.GetComponent<Image>(), ((float)cookTimeComponent.Ticks - 40f) / 80f);
-						_spriteBackground.localScale = new Vector3(1f - 0.05f * Mathf.Sin(num4 * (float)Math.PI * 8f), 1f, 1f);
+						float mixRatio = (cookTimeComponent.Ticks - 40f) / 280f;
+						UpdateAlpha(_sprite.GetComponent<Image>(), (cookTimeComponent.Ticks - 40f) / 80f);
+						UpdateAlpha(_spriteBackground.GetComponent<Image>(), (cookTimeComponent.Ticks - 40f) / 80f);
+						_spriteBackground.localScale = new Vector3(1f - 0.05f * Mathf.Sin(mixRatio * Mathf.PI * 8f), 1f, 1f);
 					}
 					if (cookTimeComponent.Ticks > 280)
 					{
 						_spriteEndState.gameObject.SetActive(value: true);
-						UpdateAlpha(_spriteEndState.GetComponent<Image>(), (float)(cookTimeComponent.Ticks - 280) / 40f);
+						UpdateAlpha(_spriteEndState.GetComponent<Image>(), (cookTimeComponent.Ticks - 280) / 40f);
 					}
 					if (cookTimeComponent.Ticks == 320)
 					{

@@ -61,8 +61,8 @@ public class PlateItemTransferView : PlateItemView
 				if (newComponent is CookTimeComponent)
 				{
 					CookTimeComponent cookTimeComponent = newComponent as CookTimeComponent;
-					_sprite.localScale = Vector3.one * (1f - (float)cookTimeComponent.Ticks / 120f);
-					_secondPlateContent.transform.localScale = Vector3.one * ((float)cookTimeComponent.Ticks / 120f);
+					_sprite.localScale = Vector3.one * (1f - cookTimeComponent.Ticks / 120f);
+					_secondPlateContent.transform.localScale = Vector3.one * (cookTimeComponent.Ticks / 120f);
 				}
 			};
 			_item.Data.OnComponentRemoved += Data_OnComponentRemoved;
@@ -81,28 +81,26 @@ public class PlateItemTransferView : PlateItemView
 			if (newComponent is Position2DComponent)
 			{
 				Position2DComponent position2DComponent = newComponent as Position2DComponent;
-				Position2DComponent position2DComponent2 = component as Position2DComponent;
-				Vector2 value = position2DComponent.Value;
-				Vector2 value2 = position2DComponent2.Value;
-				Vector2 vector = new Vector2(45f, 75f);
-				Vector2 vector2 = Vector2.zero;
+				Vector2 position = position2DComponent.Value;
+				Vector2 spriteOffset = new Vector2(45f, 75f);
+				Vector2 tipOffset = Vector2.zero;
 				if (!_backed)
 				{
 					if (!_itemPicked)
 					{
-						vector2 = _item.transform.localRotation * (Vector3)vector;
+						tipOffset = _item.transform.localRotation * spriteOffset;
 					}
 					else if (_itemPicked && !_itemDroped)
 					{
-						vector2 = -_secondPlate.transform.localPosition + _item.transform.localRotation * (Vector3)vector;
+						tipOffset = -_secondPlate.transform.localPosition + _item.transform.localRotation * spriteOffset;
 					}
-					float num = 25f;
-					if ((value + vector2).magnitude < num)
+					float reachDistance = 25f;
+					if ((position + tipOffset).magnitude < reachDistance)
 					{
 						if (!_itemPicked && !_itemDroped)
 						{
 							_sprite.SetParent(_item.transform);
-							_sprite.localPosition = vector;
+							_sprite.localPosition = spriteOffset;
 							_itemPicked = true;
 							_mainPlate.GetComponent<PlateView>().ClearPreviousItems();
 							SoundManager.instance.PlaySingle(SRResources.Sound.Yes_Holidays.cooking.ladle_pick_up.Load());
@@ -121,7 +119,7 @@ public class PlateItemTransferView : PlateItemView
 							_itemDroped = true;
 							_item.Data.IsItemUsed(true);
 							Pools.gameplay.plateEntity.IsItemUsed(true);
-							_item.Data.OnComponentRemoved += Data_OnComponentRemoved1;
+							_item.Data.OnComponentRemoved += Data_OnComponentRemovedAfterDrop;
 						}
 					}
 				}
@@ -129,7 +127,7 @@ public class PlateItemTransferView : PlateItemView
 		};
 	}
 
-	private void Data_OnComponentRemoved1(Entity entity, int index, IComponent component)
+	private void Data_OnComponentRemovedAfterDrop(Entity entity, int index, IComponent component)
 	{
 		if (!(component is SelectedComponent))
 		{
@@ -138,14 +136,14 @@ public class PlateItemTransferView : PlateItemView
 		if (snapToRight)
 		{
 			Vector3 hidePosition = _mainPlate.GetComponent<TweenerView>()._hidePosition;
-			hidePosition.x = 0f - hidePosition.x;
+			hidePosition.x = -hidePosition.x;
 			_mainPlate.GetComponent<TweenerView>()._hidePosition = hidePosition;
 		}
 		if (snapToRight)
 		{
-			Vector3 hidePosition2 = _mainPlate.GetComponent<TweenerView>()._hidePosition;
-			hidePosition2.x = 0f - hidePosition2.x;
-			_mainPlate.GetComponent<TweenerView>()._hidePosition = hidePosition2;
+			Vector3 hidePosition = _mainPlate.GetComponent<TweenerView>()._hidePosition;
+			hidePosition.x = -hidePosition.x;
+			_mainPlate.GetComponent<TweenerView>()._hidePosition = hidePosition;
 		}
 		if (_arrow != null)
 		{
@@ -159,7 +157,7 @@ public class PlateItemTransferView : PlateItemView
 		{
 			Pools.gameplay.cookContainerEntity.IsTransfer(false);
 		}
-		_item.Data.OnComponentRemoved -= Data_OnComponentRemoved1;
+		_item.Data.OnComponentRemoved -= Data_OnComponentRemovedAfterDrop;
 		if (nextCallback != null)
 		{
 			nextCallback();
@@ -176,10 +174,10 @@ public class PlateItemTransferView : PlateItemView
 		_secondPlate.transform.localPosition = new Vector3(12f, 14f, 0f);
 		if (snapToRight)
 		{
-			Transform transform = base.transform.parent.Find("Second Plate");
-			if (transform != null)
+			Transform secondPlate = base.transform.parent.Find("Second Plate");
+			if (secondPlate != null)
 			{
-				transform.gameObject.SetActive(value: false);
+				secondPlate.gameObject.SetActive(value: false);
 			}
 		}
 		Pools.gameplay.cookContainerEntity.IsTransfer(false);
