@@ -37,7 +37,6 @@ public class PuzzleLoader : MonoBehaviour
 	{
 		Texture2D texture = puzzleObject.GetComponent<Image>().sprite.texture;
 		BoxCollider2D collider = puzzleObject.GetComponent<BoxCollider2D>();
-		RectTransform pieceTransform = puzzleObject.GetComponent<RectTransform>();
 
 		float minX = float.MaxValue;
 		float minY = float.MaxValue;

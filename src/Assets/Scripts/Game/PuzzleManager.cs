@@ -109,7 +109,6 @@ public class PuzzleManager : MonoBehaviour
 		SoundManager.instance.PlaySingle(SRResources.Sound.SFX.house_fall_and_settle.Load());
 		_entryTween = movalbeTransform.DOLocalMoveY(-200, 0.5f, false).SetEase(Ease.OutQuad).Play().OnComplete(() =>
 		{
-			RectTransform movalbeRT = movalbeTransform.GetComponent<RectTransform>();
 			_entryTween = movalbeTransform.DOPunchScale(new Vector3(0.25f, -0.25f, 0.0f), 1.0f, 4, 1f).Play().OnComplete(() =>
 			{
 				Board.gameObject.SetActive(true);

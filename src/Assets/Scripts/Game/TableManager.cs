@@ -84,7 +84,6 @@ public class TableManager : MonoBehaviour
 		// move tabook
 		_entryTween = ForegroundTransform.DOLocalMoveY(-195.2f, 1f, true).SetEase(Ease.OutQuad).Play().OnComplete(() =>
 		{
-			RectTransform backRT = this.GetComponent<RectTransform>();
 			_entryTween = ForegroundTransform.DOPunchScale(new Vector3(0.25f, -0.25f, 0.0f), 1.0f, 4, 1f).Play().OnComplete(() =>
 			{
 				_board.gameObject.SetActive(true);

@@ -19,8 +19,6 @@ public class CookingItemShaker : MonoBehaviour
 
     public void Cooking(float ratio)
     {
-        Vector3 previous = Item.localPosition;
-
         float peakIndex = Mathf.PI * ratio * Speed;
         
         if (peakIndex > _nextPeak)

@@ -160,9 +160,8 @@ public class CookItemTargetView : MonoBehaviour, IContainerListener, ITransformV
         }
         else if (component is CookedComponent)
         {
-            SoundManager Instance = SoundManager.instance;
             SoundManager.instance.PlayLoop(null);
-            Instance.PlaySingle(SRResources.Sound.Yes_Holidays.cooking.oven_stop_ding.Load());
+            SoundManager.instance.PlaySingle(SRResources.Sound.Yes_Holidays.cooking.oven_stop_ding.Load());
 
             PlateTransform.GetComponent<PlateView>().Data.IsMoveable(true);
         }

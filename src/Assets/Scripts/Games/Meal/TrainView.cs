@@ -15,7 +15,6 @@ public class TrainView : MonoBehaviour
     // Use this for initialization
     void Start()
     {
-        var startPosition = transform.localPosition;
         GetComponent<Button>().onClick.AddListener(OnClick);
         _tweener = transform.DOLocalMoveX(-1320, 10f).SetEase(Ease.Linear).OnComplete(()=>
         {

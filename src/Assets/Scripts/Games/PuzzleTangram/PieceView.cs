@@ -99,8 +99,6 @@ public class PieceView : MonoBehaviour, ITransformView, IPointerDownHandler, IPo
         parentRectTransform = transform.parent.parent.parent as RectTransform;
         _targetTransform = _targetTransform ??  transform.parent.GetComponent<RectTransform>();
 
-        var targetPosition = _targetTransform.localPosition;
-
         if (ResizeOnDrag) {
             _orginalDeltaSize = panelRectTransform.sizeDelta;
         }
@@ -176,8 +174,6 @@ public class PieceView : MonoBehaviour, ITransformView, IPointerDownHandler, IPo
 
 
     public virtual void Shuffle(Vector2 position) {
-        var parentRect = transform.parent.parent.parent as RectTransform;
-
         var objectMin = parentRectTransform.rect.min - this.panelRectTransform.rect.min * panelRectTransform.localScale.x;
         var objectMax = parentRectTransform.rect.max - this.panelRectTransform.rect.max * panelRectTransform.localScale.x;
 

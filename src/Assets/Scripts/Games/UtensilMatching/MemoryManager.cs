@@ -19,10 +19,9 @@ public class MemoryManager : MonoBehaviour
         transform.localPosition = new Vector3(0, 1000, 0);
         _entryTween = transform.DOLocalMoveY(-190, 0.5f, true).SetEase(Ease.Linear).Play().OnComplete(() =>
          {
-             RectTransform _startRect = transform.GetComponent<RectTransform>();
              _entryTween = transform.DOPunchScale(new Vector3(0.25f,-0.25f,0), 1f, 4).Play().OnComplete(()=>
              {
-                 SoundManager.instance.PlayVoice((AudioClip)SRResources.Sound.Voice._76, 0f, true);
+                 SoundManager.instance.PlayVoice(SRResources.Sound.Voice._76, 0f, true);
              });
         });
     }

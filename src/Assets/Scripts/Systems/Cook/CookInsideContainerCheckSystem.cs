@@ -22,8 +22,6 @@ public class CookInsideContainerCheckSystem : IReactiveSystem, ISetPool, IEnsure
         for(int i = 0; i < entities.Count; ++i)
         {
             Entity entity = entities[i];
-            float distance = Vector2.Distance(entity.position2D.Value, Vector2.zero);
-
             bool outX = entity.position2D.Value.x < -ContainerSize || entity.position2D.Value.x > ContainerSize;
             bool outY = entity.position2D.Value.y > ContainerSize + 50f || entity.position2D.Value.y < -ContainerSize + 50f;
             

@@ -46,9 +46,7 @@ public class CameraRenderer : MonoBehaviour {
 			int	width	=	Screen.width,
 				height	=	Screen.height;
 			
-			float	o	=	offset;
-			
-			if((float)Screen.width/(float)Screen.height > ratio)
+			if((float)Screen.width/Screen.height > ratio)
 			{
 				 width = (int)(Screen.height*ratio);
 			}
@@ -61,7 +59,7 @@ public class CameraRenderer : MonoBehaviour {
 				margin	=	(int)(offset*width),
 				marginY	=	(int)(offset*height);
 			
-			Texture2D picture = new Texture2D((int)width-(2*margin), (int)height-(2*marginY));
+			Texture2D picture = new Texture2D(width-(2*margin), height-(2*marginY));
 			picture.ReadPixels(new Rect(margin, marginY, picture.width, picture.height), 0, 0);
 			picture.Apply();
             if (_callback != null)
