@@ -119,7 +119,7 @@ public sealed partial class SRResources
                         }
 
                         var concat = new System.Collections.Generic.List<global::TypeSafe.IResource>(
-                            (global::System.Collections.Generic.IEnumerable<global::TypeSafe.IResource>)GetContents());
+                            GetContents());
                         
                         __ts_internal_recursiveLookupCache = concat;
                         return __ts_internal_recursiveLookupCache;
@@ -216,7 +216,7 @@ public sealed partial class SRResources
                         }
 
                         var concat = new System.Collections.Generic.List<global::TypeSafe.IResource>(
-                            (global::System.Collections.Generic.IEnumerable<global::TypeSafe.IResource>)GetContents());
+                            GetContents());
                         
                         __ts_internal_recursiveLookupCache = concat;
                         return __ts_internal_recursiveLookupCache;
@@ -345,7 +345,7 @@ public sealed partial class SRResources
                     }
 
                     var concat = new System.Collections.Generic.List<global::TypeSafe.IResource>(
-                        (global::System.Collections.Generic.IEnumerable<global::TypeSafe.IResource>)GetContents());
+                        GetContents());
                     
                     __ts_internal_recursiveLookupCache = concat;
                     return __ts_internal_recursiveLookupCache;
@@ -429,7 +429,7 @@ public sealed partial class SRResources
                     }
 
                     var concat = new System.Collections.Generic.List<global::TypeSafe.IResource>(
-                        (global::System.Collections.Generic.IEnumerable<global::TypeSafe.IResource>)GetContents());
+                        GetContents());
                     
                     __ts_internal_recursiveLookupCache = concat;
                     return __ts_internal_recursiveLookupCache;
@@ -582,7 +582,7 @@ public sealed partial class SRResources
                     }
 
                     var concat = new System.Collections.Generic.List<global::TypeSafe.IResource>(
-                        (global::System.Collections.Generic.IEnumerable<global::TypeSafe.IResource>)GetContents());
+                        GetContents());
                     
                     __ts_internal_recursiveLookupCache = concat;
                     return __ts_internal_recursiveLookupCache;
@@ -612,11 +612,11 @@ public sealed partial class SRResources
             }
 
             var concat = new System.Collections.Generic.List<global::TypeSafe.IResource>(
-                (global::System.Collections.Generic.IEnumerable<global::TypeSafe.IResource>)GetContents());
-            concat.AddRange((global::System.Collections.Generic.IEnumerable<global::TypeSafe.IResource>)SRResources.Sound.Voice.GetContentsRecursive());
-            concat.AddRange((global::System.Collections.Generic.IEnumerable<global::TypeSafe.IResource>)SRResources.Sound.Yes_Holidays.GetContentsRecursive());
-            concat.AddRange((global::System.Collections.Generic.IEnumerable<global::TypeSafe.IResource>)SRResources.Sound.Music.GetContentsRecursive());
-            concat.AddRange((global::System.Collections.Generic.IEnumerable<global::TypeSafe.IResource>)SRResources.Sound.SFX.GetContentsRecursive());
+                GetContents());
+            concat.AddRange(SRResources.Sound.Voice.GetContentsRecursive());
+            concat.AddRange(SRResources.Sound.Yes_Holidays.GetContentsRecursive());
+            concat.AddRange(SRResources.Sound.Music.GetContentsRecursive());
+            concat.AddRange(SRResources.Sound.SFX.GetContentsRecursive());
             
             __ts_internal_recursiveLookupCache = concat;
             return __ts_internal_recursiveLookupCache;
