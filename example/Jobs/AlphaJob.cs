@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-// Job 13: a UI image answers raycasts only where its sprite is opaque.
+// A UI image answers raycasts only where its sprite is opaque.
 public static class AlphaJob
 {
 	// A round ornament: a sprite made in the run, opaque inside the circle and clear in the corners.

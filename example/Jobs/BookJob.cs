@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-// Job 8: the book turns its pages (keys D/A, W to the target page, S to close; NextPage/GoToPage with callbacks):
+// The book turns its pages (keys D/A, W to the target page, S to close; NextPage/GoToPage with callbacks):
 // pages rotate on the pivot, followers follow, page parts fold up and down, sounds, music and camera moves per page.
 public static class BookJob
 {

@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-// Job 9: the picture camera captures the screen region that its offset and ratio give, on the next render
+// The picture camera captures the screen region that its offset and ratio give, on the next render
 // (GetPicture(callback) or key P), and hands the picture to the callback.
 public static class CameraJob
 {

@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 
-// Job 5: cooking. CookingManager shows the level: the container and oven (CookItemTargetView), the plate with its recipe
+// Cooking. CookingManager shows the level: the container and oven (CookItemTargetView), the plate with its recipe
 // steps (PlateView) and the tools and ingredients (CookItemView); the player does each step, bakes the cake, decorates it
 // with toppings from the popup menu and eats it until the level completes; EndGame ends it.
 public static class CookingJob

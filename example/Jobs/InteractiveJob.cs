@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-// Job 11: tapping an interactive object punches its scale and plays its sound; a tap during the punch restarts it.
+// Tapping an interactive object punches its scale and plays its sound; a tap during the punch restarts it.
 public static class InteractiveJob
 {
 	// A tree on the canvas with its Button (the tap) and the view with its inspector values.

@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-// Job 10: the cross-promotion and Facebook buttons open their pages.
+// The cross-promotion and Facebook buttons open their pages.
 public static class LinksJob
 {
 	public static GameObject CrossPromo, Facebook;

@@ -3,7 +3,7 @@ using TypeSafe;
 using UnityEngine;
 using UnityEngine.UI;
 
-// Job 12: PuzzleLoader sorts its source sprites by their trailing number, fits a piece's collider to the opaque part
+// PuzzleLoader sorts its source sprites by their trailing number, fits a piece's collider to the opaque part
 // of its texture and builds a board from textures.
 public static class LoaderJob
 {

@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 
-// Job 4: memory cards. MemoryManager drops the game in; the level's CardBoardView lays out 8 cards from Prefabs/Card
+// Memory cards. MemoryManager drops the game in; the level's CardBoardView lays out 8 cards from Prefabs/Card
 // in 4 pairs; tapping flips a card (CardView, MatchCardSystem).
 public static class MemoryJob
 {

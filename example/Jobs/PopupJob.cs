@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-// Job 6: popup panels. A panel button toggles its panel; showing one hides the others (PopupSystems); the panel slides
+// Popup panels. A panel button toggles its panel; showing one hides the others (PopupSystems); the panel slides
 // by tween; square screens get a wider panel (LevelManager.UseSquareAspect).
 public static class PopupJob
 {

@@ -3,7 +3,7 @@ using Entitas;
 using UnityEngine;
 using UnityEngine.UI;
 
-// Job 2: the picture puzzle. PuzzleManager picks a riddle, slides the game in and opens the board; the player drags
+// The picture puzzle. PuzzleManager picks a riddle, slides the game in and opens the board; the player drags
 // the pieces onto their places until the board completes; EndGame slides it out.
 public static class PuzzleJob
 {

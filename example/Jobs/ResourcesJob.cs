@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// Job 15: the resource catalog's folders list and load their resources, and each typed property loads its asset.
+// The resource catalog's folders list and load their resources, and each typed property loads its asset.
 public static class ResourcesJob
 {
 	public static void Play()

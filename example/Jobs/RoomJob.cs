@@ -3,7 +3,7 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 
-// Job 7: the room and its prizes. The player drags prizes onto the shelf and the table or into the children's hands,
+// The room and its prizes. The player drags prizes onto the shelf and the table or into the children's hands,
 // puts a wearable on a child, opens a gift, toggles the lamp, runs the train, moves the picture and plays the tunes;
 // what the room saved in PlayerPrefs brings positions, holders and worn items back on the next visit.
 public static class RoomJob

@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-// Job 3: the dinner table. TableManager slides the background and the table in; its board (TableBoardView) flies the
+// The dinner table. TableManager slides the background and the table in; its board (TableBoardView) flies the
 // characters (TablePieceView) in, and the player drags each to its seat.
 public static class TableJob
 {

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// Job 14: ITickListener entities hear TickChanged every frame; pausing the input pool stops the ticks and
+// ITickListener entities hear TickChanged every frame; pausing the input pool stops the ticks and
 // IPauseListener entities hear PauseStateChanged.
 public class TicksJob : ITickListener, IPauseListener
 {
