@@ -82,13 +82,13 @@ public class PuzzleManager : MonoBehaviour
 	public int _levelId = 0;
 	Tweener _entryTween;
 	private PieceView[] _pieces = null;
-	private Transform movalbeTransform;
+	private Transform movableTransform;
 
 	#region Unity Callbacks
 
 	private void Awake()
 	{
-		movalbeTransform = this.transform.GetChild(0);
+		movableTransform = this.transform.GetChild(0);
 	}
 
 	private void OnEnable()
@@ -107,9 +107,9 @@ public class PuzzleManager : MonoBehaviour
 	public void StartLevel()
 	{
 		SoundManager.instance.PlaySingle(SRResources.Sound.SFX.house_fall_and_settle.Load());
-		_entryTween = movalbeTransform.DOLocalMoveY(-200, 0.5f, false).SetEase(Ease.OutQuad).Play().OnComplete(() =>
+		_entryTween = movableTransform.DOLocalMoveY(-200, 0.5f, false).SetEase(Ease.OutQuad).Play().OnComplete(() =>
 		{
-			_entryTween = movalbeTransform.DOPunchScale(new Vector3(0.25f, -0.25f, 0.0f), 1.0f, 4, 1f).Play().OnComplete(() =>
+			_entryTween = movableTransform.DOPunchScale(new Vector3(0.25f, -0.25f, 0.0f), 1.0f, 4, 1f).Play().OnComplete(() =>
 			{
 				Board.gameObject.SetActive(true);
 
@@ -152,7 +152,7 @@ public class PuzzleManager : MonoBehaviour
 			_entryTween.Complete();
 			SoundManager.instance.PlayVoice(null);
 		}
-		_entryTween = movalbeTransform.DOLocalMoveY(1000, 0.5f, true).SetEase(Ease.OutQuad).Play().OnComplete(() =>
+		_entryTween = movableTransform.DOLocalMoveY(1000, 0.5f, true).SetEase(Ease.OutQuad).Play().OnComplete(() =>
 		{
 			BackGround.SetActive(false);
 			Destroy(_currentGame);
@@ -226,10 +226,10 @@ public class PuzzleManager : MonoBehaviour
 
 	IEnumerator LoadPuzzle(PrefabResource resource)
 	{
-		ResourceRequest cheker = resource.LoadAsync();
-		while (!cheker.isDone)
+		ResourceRequest checker = resource.LoadAsync();
+		while (!checker.isDone)
 		{
-			yield return cheker;
+			yield return checker;
 		}
 		List<Sprite> sprites = resource.Load().GetComponent<PuzzleLoader>()._sources;
 		// load pieces;
@@ -251,7 +251,7 @@ public class PuzzleManager : MonoBehaviour
 		this.Board.gameObject.SetActive(false);
 		LoadLevel(levelId);
 		this.BackGround.SetActive(true);
-		this.movalbeTransform.localPosition = new Vector3(0, 1000, 0);
+		this.movableTransform.localPosition = new Vector3(0, 1000, 0);
 	}
 
 	void Generate(Transform parent, List<Resource<Texture2D>> textures, string label)

@@ -12,9 +12,9 @@ public class CookingItemShaker : MonoBehaviour
 
     private void Awake()
     {
-        GetComponentInParent<PlateItemToolView>().Coocking += Cooking;
-        GetComponentInParent<PlateItemToolView>().CoockingDone += CookingDone;
-        GetComponentInParent<PlateItemToolView>().CoockingCancel += CookingCancel;
+        GetComponentInParent<PlateItemToolView>().Cooking += Cooking;
+        GetComponentInParent<PlateItemToolView>().CookingDone += CookingDone;
+        GetComponentInParent<PlateItemToolView>().CookingCancel += CookingCancel;
     }
 
     public void Cooking(float ratio)

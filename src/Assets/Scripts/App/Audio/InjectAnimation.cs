@@ -10,7 +10,7 @@ public class InjectAnimation : MonoBehaviour
 
     private void Awake()
     {
-        GetComponentInParent<PlateItemToolView>().Coocking += SetRatio;
+        GetComponentInParent<PlateItemToolView>().Cooking += SetRatio;
     }
 
     public void SetRatio(float ratio)

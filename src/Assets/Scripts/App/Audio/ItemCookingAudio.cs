@@ -11,9 +11,9 @@ public class ItemCookingAudio : MonoBehaviour
     private void Awake()
     {
         PlateItemToolView view = GetComponentInParent<PlateItemToolView>();
-        view.Coocking += Cooking;
-        view.CoockingDone += CookingDone;
-        view.CoockingCancel += CookingCancel;
+        view.Cooking += Cooking;
+        view.CookingDone += CookingDone;
+        view.CookingCancel += CookingCancel;
     }
 
     public void Cooking(float ratio)

@@ -11,7 +11,7 @@ public class ItemOvenAudio : MonoBehaviour
     private void Awake()
     {
         PlateItemOvenView view = GetComponentInParent<PlateItemOvenView>();
-        view.Coocking += Cooking;
+        view.Cooking += Cooking;
         view.Baked += Baked;
     }
 

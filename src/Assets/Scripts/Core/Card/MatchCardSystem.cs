@@ -77,13 +77,13 @@ public class MatchCardSystem : ISetPool, IExecuteSystem, IEnsureComponents
         }
     }
 
-    private Group _selectedItemsGgroup;
+    private Group _selectedItemsGroup;
 
     public void SetPool(Pool pool)
     {
         _pool = pool;
-        _selectedItemsGgroup = _pool.GetGroup(Matcher.AllOf(GameplayMatcher.Piece, GameplayMatcher.CardListener, GameplayMatcher.Selected));
-        _selectedItemsGgroup.OnEntityAdded += OnItemSelected;
+        _selectedItemsGroup = _pool.GetGroup(Matcher.AllOf(GameplayMatcher.Piece, GameplayMatcher.CardListener, GameplayMatcher.Selected));
+        _selectedItemsGroup.OnEntityAdded += OnItemSelected;
         _pool.OnEntityDestroyed += OnEntityDestroyed;
     }
 

@@ -12,7 +12,7 @@ public class ShowTissueTrigger : MonoBehaviour {
     public AudioClip DoneTransferBackVoice;
 
     void Awake() {
-        GetComponentInParent<PlateItemToolView>().Done += Coocking;
+        GetComponentInParent<PlateItemToolView>().Done += Cooking;
         GetComponentInParent<PlateItemToolView>().DoneTransferBack += DoneTransferBack;
     }
 
@@ -28,7 +28,7 @@ public class ShowTissueTrigger : MonoBehaviour {
     /// <summary>
     /// callback
     /// </summary>
-    public void Coocking () 
+    public void Cooking () 
 	{
         //main plate transparent
         MainPlate.GetComponent<Image>().enabled = false;

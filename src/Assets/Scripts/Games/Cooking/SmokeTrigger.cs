@@ -10,7 +10,7 @@ public class SmokeTrigger : MonoBehaviour {
     // Use this for initialization
     void Awake () {
         //subscribe to the callback
-        GetComponentInParent<PlateItemToolView>().Coocking += Coocking;
+        GetComponentInParent<PlateItemToolView>().Cooking += Cooking;
         GetComponentInParent<PlateItemToolView>().Done += Done;
         SmokeTweener = Smoke.DOLocalMoveY(Smoke.localPosition.y + 200, 1, false).SetEase(Ease.Linear).SetLoops(-1);
         SmokeColorTweener = Smoke.GetComponent<Image>().DOFade(0, 1).SetEase(Ease.Linear).SetLoops(-1);
@@ -28,7 +28,7 @@ public class SmokeTrigger : MonoBehaviour {
     /// <summary>
     /// callback
     /// </summary>
-    public void Coocking (float ratio) {
+    public void Cooking (float ratio) {
         Smoke.gameObject.SetActive(true);
         Play();
     }

@@ -23,7 +23,7 @@ public class PieceView : MonoBehaviour, ITransformView, IPointerDownHandler, IPo
     protected RectTransform parentRectTransform;
     private BoxCollider2D boundingBox;
     private Vector3 StartPosition;
-    private Vector3 _orginalDeltaSize = Vector3.zero;
+    private Vector3 _originalDeltaSize = Vector3.zero;
     private Tweener _sizeTweener;
 
     #region Unity
@@ -100,7 +100,7 @@ public class PieceView : MonoBehaviour, ITransformView, IPointerDownHandler, IPo
         _targetTransform = _targetTransform ??  transform.parent.GetComponent<RectTransform>();
 
         if (ResizeOnDrag) {
-            _orginalDeltaSize = panelRectTransform.sizeDelta;
+            _originalDeltaSize = panelRectTransform.sizeDelta;
         }
 
         _data = Pools.gameplay.
@@ -123,7 +123,7 @@ public class PieceView : MonoBehaviour, ITransformView, IPointerDownHandler, IPo
         panelRectTransform.localPosition = StartPosition;
 
         if (ResizeOnDrag) {
-            panelRectTransform.sizeDelta = _orginalDeltaSize;
+            panelRectTransform.sizeDelta = _originalDeltaSize;
         }
     }
 
@@ -185,19 +185,19 @@ public class PieceView : MonoBehaviour, ITransformView, IPointerDownHandler, IPo
 
     public void DoShrinkPuzzle(bool instant) {
         if (instant) {
-            panelRectTransform.sizeDelta = _orginalDeltaSize * 0.6f;
+            panelRectTransform.sizeDelta = _originalDeltaSize * 0.6f;
         }
         else {
-            _sizeTweener = panelRectTransform.DOSizeDelta(_orginalDeltaSize * 0.6f, 0.25f).Play();
+            _sizeTweener = panelRectTransform.DOSizeDelta(_originalDeltaSize * 0.6f, 0.25f).Play();
         }
     }
 
     public void DoNormalSize(bool instant) {
         if (instant) {
-            panelRectTransform.sizeDelta = _orginalDeltaSize;
+            panelRectTransform.sizeDelta = _originalDeltaSize;
         }
         else {
-            _sizeTweener = panelRectTransform.DOSizeDelta(_orginalDeltaSize, 0.25f).Play();
+            _sizeTweener = panelRectTransform.DOSizeDelta(_originalDeltaSize, 0.25f).Play();
         }
     }
 

@@ -7,7 +7,7 @@ public class BoilTrigger : MonoBehaviour {
 	// Use this for initialization
 	void Awake () {
 	 
-		GetComponentInParent<PlateItemToolView>().Coocking+=Use;
+		GetComponentInParent<PlateItemToolView>().Cooking+=Use;
 	}
 	
 	public void Use(float ratio)

@@ -223,9 +223,9 @@ public class BookManager : MonoBehaviour {
 		{
 			Transform piece = parent.GetChild(i);
 			_partsTweeners.Add( piece.DOLocalRotate(new Vector3(-30, 0, 0), 1.5f).SetEase(Ease.Linear).Play());
-			Collider piecCollider = piece.GetComponent<Collider>();
-			if(piecCollider != null)
-				piecCollider.enabled = true;
+			Collider pieceCollider = piece.GetComponent<Collider>();
+			if(pieceCollider != null)
+				pieceCollider.enabled = true;
 		}
 
 	}
@@ -241,9 +241,9 @@ public class BookManager : MonoBehaviour {
         {
             Transform piece = parent.GetChild(i);
             _partsTweeners.Add(piece.DOLocalRotate(new Vector3(-90, 0, 0), 1.5f).SetEase(Ease.Linear).Play());
-            Collider piecCollider = piece.GetComponent<Collider>();
-            if (piecCollider != null)
-                piecCollider.enabled = false;
+            Collider pieceCollider = piece.GetComponent<Collider>();
+            if (pieceCollider != null)
+                pieceCollider.enabled = false;
         }
 
 	}

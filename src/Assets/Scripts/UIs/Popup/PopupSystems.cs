@@ -22,14 +22,14 @@ public class PopupSystems : IReactiveSystem, ISetPool, IClearReactiveSystem, IEn
 		}
 	}
 	public void Execute(List<Entity> entities) {
-		Entity[] entitieList = _group.GetEntities();
+		Entity[] entityList = _group.GetEntities();
 
-		for (int i = 0 ; i < entitieList.Length; i++) {
-			if (entities.Contains(entitieList[i])) {
+		for (int i = 0 ; i < entityList.Length; i++) {
+			if (entities.Contains(entityList[i])) {
 				continue;
 			}
-			entitieList[i].IsVisible(false);
-			entitieList[i].tweenListener.Listener.Hide();
+			entityList[i].IsVisible(false);
+			entityList[i].tweenListener.Listener.Hide();
 		}
 		for (int i = 0; i < entities.Count; i++) {
 			Entity entity = entities[i];

@@ -7,7 +7,7 @@ using UnityEngine.UI;
 
 public class PlateItemOvenView : PlateItemView
 {
-    public System.Action<float> Coocking = (float ratio) => { };
+    public System.Action<float> Cooking = (float ratio) => { };
     public System.Action Baked = () => { };
 
     public GameObject[] StateAnimationSprites;
@@ -31,11 +31,11 @@ public class PlateItemOvenView : PlateItemView
     {
         base.Initialize();
 
-        var imgae = _sprite.GetComponent<Image>();
+        var image = _sprite.GetComponent<Image>();
 
-        var color = imgae.color;
+        var color = image.color;
         color.a = 0;
-        imgae.color = color;
+        image.color = color;
         _done = false;
         _spriteId = -1;
         _smokeOriginalPosition = Smoke.localPosition;
@@ -61,9 +61,9 @@ public class PlateItemOvenView : PlateItemView
                 CookTimeComponent cookCom = newComponent as CookTimeComponent;
 
                 color.a = cookCom.Ticks / 240f;
-                imgae.color = color;
+                image.color = color;
 
-                Coocking(cookCom.Ticks / 240f);
+                Cooking(cookCom.Ticks / 240f);
             }
 
             if (newComponent is Position2DComponent)

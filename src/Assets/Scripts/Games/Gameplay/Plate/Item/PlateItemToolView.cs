@@ -8,15 +8,15 @@ public class PlateItemToolView : PlateItemView
 {
 	public Vector2 ItemSetPosition = Vector2.zero;
 
-	public Action<float> Coocking = delegate
+	public Action<float> Cooking = delegate
 	{
 	};
 
-	public Action CoockingDone = delegate
+	public Action CookingDone = delegate
 	{
 	};
 
-	public Action CoockingCancel = delegate
+	public Action CookingCancel = delegate
 	{
 	};
 
@@ -136,7 +136,7 @@ public class PlateItemToolView : PlateItemView
 					_sprite.localScale = Vector3.one;
 					Color color = _sprite.GetComponent<Image>().color;
 					color.a = cookTimeComponent.Ticks / 320f;
-					Coocking(cookTimeComponent.Ticks / 320f);
+					Cooking(cookTimeComponent.Ticks / 320f);
 					_sprite.GetComponent<Image>().color = color;
 				}
 				else if (UseSpriteAnimation)
@@ -152,18 +152,18 @@ public class PlateItemToolView : PlateItemView
 						}
 						UpdateAlpha(AnimationSprites[k], spriteProgress - k);
 					}
-					Coocking(cookTimeComponent.Ticks / 320f);
+					Cooking(cookTimeComponent.Ticks / 320f);
 				}
 				else if (UseScale)
 				{
 					float ratio = cookTimeComponent.Ticks / 320f;
 					_sprite.localScale = Vector3.Lerp(Vector3.zero, _originalScale, ratio);
-					Coocking(ratio);
+					Cooking(ratio);
 				}
 				else
 				{
 					float ratio = cookTimeComponent.Ticks / 320f;
-					Coocking(ratio);
+					Cooking(ratio);
 					_sprite.localScale = _originalScale;
 					_sprite.localRotation = Quaternion.Euler(0f, 0f, -800f * (cookTimeComponent.Ticks / 320f));
 					if (_tableState != null)
@@ -253,7 +253,7 @@ public class PlateItemToolView : PlateItemView
 				_sprite.SetAsLastSibling();
 				SoundManager.instance.PlaySingle(SRResources.Sound.Yes_Holidays.cooking.take_out_from_frying_pan.Load());
 			}
-			CoockingDone();
+			CookingDone();
 		}
 	}
 
@@ -272,7 +272,7 @@ public class PlateItemToolView : PlateItemView
 		}
 		else if (component is InsideContainerComponent && _item.TimeCook)
 		{
-			CoockingCancel();
+			CookingCancel();
 		}
 	}
 

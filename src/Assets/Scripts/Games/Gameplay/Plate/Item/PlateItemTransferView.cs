@@ -30,7 +30,7 @@ public class PlateItemTransferView : PlateItemView
 
 	private bool _itemPicked;
 
-	private bool _itemDroped;
+	private bool _itemDropped;
 
 	private bool _itemTurnUp;
 
@@ -90,14 +90,14 @@ public class PlateItemTransferView : PlateItemView
 					{
 						tipOffset = _item.transform.localRotation * spriteOffset;
 					}
-					else if (_itemPicked && !_itemDroped)
+					else if (_itemPicked && !_itemDropped)
 					{
 						tipOffset = -_secondPlate.transform.localPosition + _item.transform.localRotation * spriteOffset;
 					}
 					float reachDistance = 25f;
 					if ((position + tipOffset).magnitude < reachDistance)
 					{
-						if (!_itemPicked && !_itemDroped)
+						if (!_itemPicked && !_itemDropped)
 						{
 							_sprite.SetParent(_item.transform);
 							_sprite.localPosition = spriteOffset;
@@ -105,7 +105,7 @@ public class PlateItemTransferView : PlateItemView
 							_mainPlate.GetComponent<PlateView>().ClearPreviousItems();
 							SoundManager.instance.PlaySingle(SRResources.Sound.Yes_Holidays.cooking.ladle_pick_up.Load());
 						}
-						else if (_itemPicked && !_itemDroped)
+						else if (_itemPicked && !_itemDropped)
 						{
 							_sprite.SetParent(_secondPlate.transform);
 							_sprite.localPosition = Vector3.zero;
@@ -116,7 +116,7 @@ public class PlateItemTransferView : PlateItemView
 								_sprite.DOScale(2f, 0.5f).Play();
 							}
 							_itemPicked = false;
-							_itemDroped = true;
+							_itemDropped = true;
 							_item.Data.IsItemUsed(true);
 							Pools.gameplay.plateEntity.IsItemUsed(true);
 							_item.Data.OnComponentRemoved += Data_OnComponentRemovedAfterDrop;
@@ -228,7 +228,7 @@ public class PlateItemTransferView : PlateItemView
 		}
 		_secondPlate.gameObject.SetActive(value: true);
 		_itemPicked = false;
-		_itemDroped = false;
+		_itemDropped = false;
 		if (_arrow != null)
 		{
 			_arrow.SetActive(value: false);

@@ -17,10 +17,10 @@ public class TableBoardView : BoardView {
 		_piecesRoot = transform.Find("Slots");
 		_pieces = GetComponentsInChildren<TablePieceView>();
 		_positions = new float[_pieces.Length];
-		_piecesSubstitues = new Transform[_pieces.Length];
+		_piecesSubstitutes = new Transform[_pieces.Length];
 		for (int i = 0 ; i < _piecesRoot.childCount;i++)
 		{
-			_piecesSubstitues[i] = _piecesRoot.GetChild(i);
+			_piecesSubstitutes[i] = _piecesRoot.GetChild(i);
 		}
 		_targetsPositionsHorizontal = new float[_pieces.Length];
 		for(int i = 0 ; i < _targetsPositionsHorizontal.Length ; i++)
@@ -37,7 +37,7 @@ public class TableBoardView : BoardView {
         SRResources.Sound.Yes_Holidays.dinner_table.character_fly_in_7.Load();
     }
 
-	Transform[] _piecesSubstitues;
+	Transform[] _piecesSubstitutes;
 
 
 	protected override void Initialize()
@@ -46,27 +46,27 @@ public class TableBoardView : BoardView {
 		_boardData.OnComponentAdded+=Entity_OnComponentAdded;
 		_boardData.OnComponentRemoved+=Entity_OnComponentRemoved;
 		
-		System.Collections.Generic.List<int> indecies = new System.Collections.Generic.List<int>();
+		System.Collections.Generic.List<int> indices = new System.Collections.Generic.List<int>();
 		for (int i = 0 ; i < _pieces.Length ; i++)
 		{
-			indecies.Add(i);
+			indices.Add(i);
 		}
 		//Fill
 		
 		for (int k = 0 ; k < _targetsPositionsHorizontal.Length ; k++)
 		{
-			int index = UnityEngine.Random.Range(0, indecies.Count);
+			int index = UnityEngine.Random.Range(0, indices.Count);
 			Vector3 targetTransform = _pieces[k].transform.parent.localPosition;
-			targetTransform.x = _targetsPositionsHorizontal[indecies[index]];
+			targetTransform.x = _targetsPositionsHorizontal[indices[index]];
 			_pieces[k].transform.parent.localPosition = targetTransform; 
-			indecies.RemoveAt(index);
+			indices.RemoveAt(index);
 		}
 		
 		//Fill
-		indecies.Clear();
+		indices.Clear();
 		for (int i = 0 ; i < _pieces.Length ; i++)
 		{
-			indecies.Add(i);
+			indices.Add(i);
 		}
 		
 		for (int i = 0; i < _pieces.Length; i++) {
@@ -74,17 +74,17 @@ public class TableBoardView : BoardView {
 			_pieces[i].transform.SetParent(_piecesRoot);
 
 			TablePieceView piece = _pieces[i] as TablePieceView;
-			int index = UnityEngine.Random.Range(0, indecies.Count);
-			float x = _piecesSubstitues[indecies[index]].transform.localPosition.x;
-			for (int k = 0 ; k < _piecesSubstitues.Length ; k++)
+			int index = UnityEngine.Random.Range(0, indices.Count);
+			float x = _piecesSubstitutes[indices[index]].transform.localPosition.x;
+			for (int k = 0 ; k < _piecesSubstitutes.Length ; k++)
 			{
-				if(_pieces[i].gameObject.name == _piecesSubstitues[k].gameObject.name)
+				if(_pieces[i].gameObject.name == _piecesSubstitutes[k].gameObject.name)
 				{
-					Vector3 targetPosition = _piecesSubstitues[k].transform.localPosition;
+					Vector3 targetPosition = _piecesSubstitutes[k].transform.localPosition;
 					targetPosition.x = x;
 					_pieces[i].transform.localPosition = targetPosition + Vector3.right*1000;
 					int iteration = i;
-					_pieces[i].transform.DOLocalMoveX(targetPosition.x, 0.75F, false).SetDelay(indecies[index]*1).SetEase(Ease.OutSine).Play().OnPlay(()=>{
+					_pieces[i].transform.DOLocalMoveX(targetPosition.x, 0.75F, false).SetDelay(indices[index]*1).SetEase(Ease.OutSine).Play().OnPlay(()=>{
 						
 						switch(iteration) {
 							case 0:
@@ -117,7 +117,7 @@ public class TableBoardView : BoardView {
 				}
 			}
 			
-			indecies.RemoveAt(index);
+			indices.RemoveAt(index);
 		}
 		
 	}
