@@ -165,15 +165,15 @@ public class PlateItemToolView : PlateItemView
 					float ratio = cookTimeComponent.Ticks / 320f;
 					Cooking(ratio);
 					_sprite.localScale = _originalScale;
-					_sprite.localRotation = Quaternion.Euler(0f, 0f, -800f * (cookTimeComponent.Ticks / 320f));
+					_sprite.localRotation = Quaternion.Euler(0f, 0f, -800f * ratio);
 					if (_tableState != null)
 					{
-						_tableState.localScale = (1f - cookTimeComponent.Ticks / 320f) * Vector3.one;
-						_tableState.localRotation = Quaternion.Euler(0f, 0f, -800f * (cookTimeComponent.Ticks / 320f));
+						_tableState.localScale = (1f - ratio) * Vector3.one;
+						_tableState.localRotation = Quaternion.Euler(0f, 0f, -800f * ratio);
 						for (int l = 0; l < _tableState.childCount; l++)
 						{
 							Image tableImage = _tableState.GetChild(l).GetComponent<Image>();
-							UpdateAlpha(tableImage, 1f - cookTimeComponent.Ticks / 320f);
+							UpdateAlpha(tableImage, 1f - ratio);
 						}
 					}
 					if (cookTimeComponent.Ticks > 40)
